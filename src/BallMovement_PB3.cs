@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public partial class BallMovement_PB3 : MonoBehaviour
+{
+    void Start()
+    {
+        RB = GetComponent<Rigidbody2D>();
+        RestartGame();
+    }
+
+    void RandomBall()
+    {
+        float xAxis = Random.Range(0, 0) == 0 ? -1f : 1f;
+        float YAxis = Random.Range(0, 0) == 0 ? -1f : 1f;
+        RB.velocity = new Vector2(speed * xAxis, speed * YAxis);
+    }
+
+    void ResetBall()
+    {
+        transform.position = Vector2.zero;
+        RB.velocity = Vector2.zero;
+    }
+
+    void RestartGame()
+    {
+        ResetBall();
+        Invoke("RandomBall", 2f);
+    }
+
+}
