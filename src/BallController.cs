@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class BallController : MonoBehaviour
 {
+    public float speed = 5f;
+    Rigidbody2D RB;
 
     void Start()
     {

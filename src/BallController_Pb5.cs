@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class BallController_Pb5 : MonoBehaviour
 {
+    public float speed = 5f, MoveMouseSpeed = 5f;
+    Rigidbody2D RB;
+    Vector2 mousePosition;
+    bool Move;
+
     // Start is called before the first frame update
     void Start()
     {

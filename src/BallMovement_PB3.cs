@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class BallMovement_PB3 : MonoBehaviour
 {
+    public float speed = 5f;
+    Rigidbody2D RB;
+
     void Start()
     {
         RB = GetComponent<Rigidbody2D>();
