@@ -13,7 +13,7 @@ public partial class BallMovement : MonoBehaviour
 
     void RandomBall()
     {
-        float xAxis = Random.Range(0, -2) == 0 ? -1f : 1f;
+        float xAxis = Random.Range(0, 2) == 0 ? -1f : 1f;
         float YAxis = Random.Range(0, 2) == 0 ? -1f : 1f;
         RB.velocity = new Vector2(speed * xAxis, speed * YAxis);
     }
